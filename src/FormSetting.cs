@@ -127,18 +127,9 @@ namespace PCEyeSupport
         /// </summary>
         private void SetModKeyCheckBox(ModKey modKey, CheckBox ctrl, CheckBox shift, CheckBox alt)
         {
-            if (modKey.HasFlag(ModKey.CONTROL))
-            {
-                ctrl.Checked = true;
-            }
-            if (modKey.HasFlag(ModKey.SHIFT))
-            {
-                shift.Checked = true;
-            }
-            if (modKey.HasFlag(ModKey.ALT))
-            {
-                alt.Checked = true;
-            }
+            ctrl.Checked = modKey.HasFlag(ModKey.CONTROL);
+            shift.Checked = modKey.HasFlag(ModKey.SHIFT);
+            alt.Checked = modKey.HasFlag(ModKey.ALT);
         }
 
         /// <summary>
