@@ -29,13 +29,13 @@ namespace PCEyeSupport.Tests
             Find<CheckBox>(setting, "CheckBoxMouseCursorUseShortcutKey").Checked = false;
             Find<Button>(setting, "ButtonSave").PerformClick();
 
-            Xdotool("key ctrl+shift+z");
-            Xdotool("key ctrl+shift+c");
             Xdotool("key ctrl+shift+x");
             Assert.True(WaitFor(() => GlobalData.IsOpenFrmZoom));
 
-            // The old and the disabled keys have had their time too.
-            for (int i = 0; i < 10; i++)
+            // Neither the old key nor the disabled one may toggle anything.
+            Xdotool("key ctrl+shift+z");
+            Xdotool("key ctrl+shift+c");
+            for (int i = 0; i < 25; i++)
             {
                 Application.DoEvents();
                 Thread.Sleep(20);
