@@ -378,9 +378,10 @@ namespace PCEyeSupport
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
                 // This calls NotifyIcon's non-public ShowContextMenu so that a left click also
-                // opens the menu. If that method is not found, mi is null and Invoke throws.
+                // opens the menu. Where that method is missing (Mono), the left click opens nothing;
+                // the right click still opens the menu.
                 MethodInfo mi = typeof(NotifyIcon).GetMethod("ShowContextMenu", BindingFlags.Instance | BindingFlags.NonPublic);
-                mi.Invoke(NotifyIconタスクトレイ, null);// コンテキストメニューを表示
+                mi?.Invoke(NotifyIconタスクトレイ, null);// コンテキストメニューを表示
             }
         }
 

@@ -25,6 +25,23 @@ namespace PCEyeSupport.Tests
         }
 
         [Fact]
+        public void DoubleClickOnTheTrayIconTogglesTheMagnifier()
+        {
+            FormMain main = StartMain();
+            var notifyIcon = (NotifyIcon)typeof(FormMain).GetField("NotifyIconタスクトレイ", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            Assert.True(WaitFor(() => Docked(notifyIcon)));
+            Rectangle rect = TaskTrayLocation.GetLocation(notifyIcon);
+            string doubleClick = "mousemove " + (rect.X + rect.Width / 2) + " " + (rect.Y + rect.Height / 2) + " click --repeat 2 --delay 50 1";
+
+            // The left clicks' MouseUp runs too; it must leave the program running.
+            Xdotool(doubleClick);
+            Assert.True(WaitFor(() => GlobalData.IsOpenFrmZoom && main.拡大鏡ToolStripMenuItem.Checked));
+
+            Xdotool(doubleClick);
+            Assert.True(WaitFor(() => !GlobalData.IsOpenFrmZoom && !main.拡大鏡ToolStripMenuItem.Checked));
+        }
+
+        [Fact]
         public void TheTrayRectangleIsTheIconOnScreenAndEmptyOnceHidden()
         {
             using (var notifyIcon = new NotifyIcon() { Icon = SystemIcons.Application, Visible = true })
