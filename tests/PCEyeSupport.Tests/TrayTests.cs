@@ -12,8 +12,7 @@ namespace PCEyeSupport.Tests
         public void TheTrayIconIsRedrawnAsThePointerMoves()
         {
             FormMain main = StartMain();
-            var notifyIcon = (NotifyIcon)typeof(FormMain).GetField("NotifyIconタスクトレイ", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
-            Assert.True(WaitFor(() => Docked(notifyIcon)));
+            NotifyIcon notifyIcon = DockedTrayIcon(main);
 
             // The timer draws only after the pointer has moved.
             foreach (string point in new[] { "10 10", "600 300" })
@@ -28,8 +27,7 @@ namespace PCEyeSupport.Tests
         public void DoubleClickOnTheTrayIconTogglesTheMagnifier()
         {
             FormMain main = StartMain();
-            var notifyIcon = (NotifyIcon)typeof(FormMain).GetField("NotifyIconタスクトレイ", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
-            Assert.True(WaitFor(() => Docked(notifyIcon)));
+            NotifyIcon notifyIcon = DockedTrayIcon(main);
             Rectangle rect = TaskTrayLocation.GetLocation(notifyIcon);
             string doubleClick = "mousemove " + (rect.X + rect.Width / 2) + " " + (rect.Y + rect.Height / 2) + " click --repeat 2 --delay 50 1";
 
@@ -52,6 +50,16 @@ namespace PCEyeSupport.Tests
                 notifyIcon.Visible = false;
                 Assert.True(WaitFor(() => TaskTrayLocation.GetLocation(notifyIcon) == Rectangle.Empty));
             }
+        }
+
+        /// <summary>
+        /// FormMain's tray icon, once the tray host holds it.
+        /// </summary>
+        private static NotifyIcon DockedTrayIcon(FormMain main)
+        {
+            var notifyIcon = (NotifyIcon)typeof(FormMain).GetField("NotifyIconタスクトレイ", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            Assert.True(WaitFor(() => Docked(notifyIcon)));
+            return notifyIcon;
         }
 
         /// <summary>
