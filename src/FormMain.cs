@@ -91,37 +91,37 @@ namespace PCEyeSupport
             {
                 // The old hotkey is disposed before a new one is built, because this method runs
                 // again after the settings OK and must not leave the previous key registered.
-                DisposeShortcutKey(GlobalData.ShortcutKeyZoom);
+                DisposeShortcutKey(ref GlobalData.ShortcutKeyZoom);
                 GlobalData.ShortcutKeyZoom = new ShortcutKey(appSetting.ShortcutKeyZoom.ModKey, appSetting.ShortcutKeyZoom.CharKey);
                 GlobalData.ShortcutKeyZoom.HotKeyPush += new EventHandler(this.HotKeyZoomEvent);
             }
             else
             {
-                DisposeShortcutKey(GlobalData.ShortcutKeyZoom);
+                DisposeShortcutKey(ref GlobalData.ShortcutKeyZoom);
             }
 
             // マウス位置強調
             if (appSetting.ShortcutKeyCursor.Enable)
             {
-                DisposeShortcutKey(GlobalData.ShortcutKeyMouseCursor);
+                DisposeShortcutKey(ref GlobalData.ShortcutKeyMouseCursor);
                 GlobalData.ShortcutKeyMouseCursor = new ShortcutKey(appSetting.ShortcutKeyCursor.ModKey, appSetting.ShortcutKeyCursor.CharKey);
                 GlobalData.ShortcutKeyMouseCursor.HotKeyPush += new EventHandler(this.HotKeyMouseCursorEvent);
             }
             else
             {
-                DisposeShortcutKey(GlobalData.ShortcutKeyMouseCursor);
+                DisposeShortcutKey(ref GlobalData.ShortcutKeyMouseCursor);
             }
 
             // 画面色調整
             if (appSetting.ShortcutKeyDisplay.Enable)
             {
-                DisposeShortcutKey(GlobalData.ShortcutKeyDisplay);
+                DisposeShortcutKey(ref GlobalData.ShortcutKeyDisplay);
                 GlobalData.ShortcutKeyDisplay = new ShortcutKey(appSetting.ShortcutKeyDisplay.ModKey, appSetting.ShortcutKeyDisplay.CharKey);
                 GlobalData.ShortcutKeyDisplay.HotKeyPush += new EventHandler(this.HotKeyDisplayEvent);
             }
             else
             {
-                DisposeShortcutKey(GlobalData.ShortcutKeyDisplay);
+                DisposeShortcutKey(ref GlobalData.ShortcutKeyDisplay);
             }
         }
 
@@ -154,7 +154,7 @@ namespace PCEyeSupport
         /// ショートカットキー破棄
         /// </summary>
         /// <param name="shortcutKey">ショートカットキー情報</param>
-        private void DisposeShortcutKey(ShortcutKey shortcutKey)
+        private void DisposeShortcutKey(ref ShortcutKey shortcutKey)
         {
             if (shortcutKey != null)
             {
@@ -176,9 +176,9 @@ namespace PCEyeSupport
                 NotifyIconタスクトレイ.Visible = false; // タスクトレイ非表示
 
                 // ショートカットキーの破棄
-                DisposeShortcutKey(GlobalData.ShortcutKeyZoom);
-                DisposeShortcutKey(GlobalData.ShortcutKeyMouseCursor);
-                DisposeShortcutKey(GlobalData.ShortcutKeyDisplay);
+                DisposeShortcutKey(ref GlobalData.ShortcutKeyZoom);
+                DisposeShortcutKey(ref GlobalData.ShortcutKeyMouseCursor);
+                DisposeShortcutKey(ref GlobalData.ShortcutKeyDisplay);
             }
             catch
             {
@@ -229,7 +229,9 @@ namespace PCEyeSupport
                 var radian = this.GetRadian(y, x);
 
                 // The arrow is rotated about the image centre; for a 32x32 image that is (16,16).
-                IntPtr hIcon = this.RotateBitmap(bmp矢印, (float)radian, bmp矢印.Width / 2, bmp矢印.Height / 2).GetHicon();
+                Bitmap bmp回転 = this.RotateBitmap(bmp矢印, (float)radian, bmp矢印.Width / 2, bmp矢印.Height / 2);
+                IntPtr hIcon = bmp回転.GetHicon();
+                bmp回転.Dispose();  // アイコンは別のハンドルなので、回転画像はここで破棄する
                 Icon.FromHandle(hIcon);
 
                 // 新しく作った Icon を設定

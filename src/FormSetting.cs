@@ -415,6 +415,7 @@ namespace PCEyeSupport
                 {
                     setting.Zoom = ZoomValue.x6;
                 }
+                setting.Sharp = CheckBoxSharp.Checked;
                 setting.ShortcutKeyZoom.Enable = CheckBoxZoomUseShortcutKey.Checked;
                 setting.ShortcutKeyZoom.ModKey = Tool.ConvertBoolToModKeys(CheckBoxZoomCtrl.Checked, CheckBoxZoomShift.Checked, CheckBoxZoomAlt.Checked);
                 setting.ShortcutKeyZoom.CharKey = Tool.ConvertCharToCharKeys(ComboBoxZoomChar.Text);

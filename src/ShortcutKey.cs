@@ -38,7 +38,7 @@ namespace PCEyeSupport
         /// </summary>
         public void Dispose()
         {
-            // FormMain disposes the same instance again, so a second call does nothing.
+            // A second call does nothing.
             if (!disposed)
             {
                 NativeMethods.UnregisterHotKey(window.Handle, HOTKEY_ID);

@@ -14,15 +14,18 @@ namespace PCEyeSupport.Tests
             FormMain main = StartMain();
             FormSetting setting = OpenSetting(main);
             Find<RadioButton>(setting, "RadioButton2倍").Checked = true;
+            Find<CheckBox>(setting, "CheckBoxSharp").Checked = false;
             Find<ComboBox>(setting, "ComboBoxDisplayChar").Text = "Q";
             Find<Button>(setting, "ButtonSave").PerformClick();
 
             Assert.False(GlobalData.IsOpenFrmSetting);
             Assert.Equal(ZoomValue.x2, Tool.GetApplicationSetting().Zoom);
+            Assert.False(Tool.GetApplicationSetting().Sharp);
             Assert.Equal(Keys.Q, Tool.GetApplicationSetting().ShortcutKeyDisplay.CharKey);
 
             setting = OpenSetting(main);
             Assert.True(Find<RadioButton>(setting, "RadioButton2倍").Checked);
+            Assert.False(Find<CheckBox>(setting, "CheckBoxSharp").Checked);
             Assert.Equal("Q", Find<ComboBox>(setting, "ComboBoxDisplayChar").Text);
         }
 
