@@ -209,15 +209,15 @@ namespace PCEyeSupport
                 oldCursorX = cursorX;
                 oldCursorY = cursorY;
 
-                var taskTrayPoint = TaskTrayLocation.GetLocation(this.NotifyIconタスクトレイ);
+                var taskTrayRectangle = TaskTrayLocation.GetLocation(this.NotifyIconタスクトレイ);
 
                 // タスクトレイ表示位置不明
-                if (taskTrayPoint == Rectangle.Empty)
+                if (taskTrayRectangle == Rectangle.Empty)
                 {
                     return;
                 }
 
-                var point = taskTrayPoint.Location;
+                var point = taskTrayRectangle.Location;
 
                 // Offsets are measured from a point 20 px right of and below the tray icon's
                 // top-left corner. Example: pointer (500,300), icon at (1800,1050) gives x =
@@ -226,13 +226,12 @@ namespace PCEyeSupport
                 int x = System.Windows.Forms.Cursor.Position.X - point.X - 20;
                 int y = System.Windows.Forms.Cursor.Position.Y - point.Y - 20;
 
-                var radian = this.GetRadian(y, x);
+                var degree = this.GetDegree(y, x);
 
                 // The arrow is rotated about the image centre; for a 32x32 image that is (16,16).
-                Bitmap bmp回転 = this.RotateBitmap(bmp矢印, (float)radian, bmp矢印.Width / 2, bmp矢印.Height / 2);
+                Bitmap bmp回転 = this.RotateBitmap(bmp矢印, (float)degree, bmp矢印.Width / 2, bmp矢印.Height / 2);
                 IntPtr hIcon = bmp回転.GetHicon();
                 bmp回転.Dispose();  // アイコンは別のハンドルなので、回転画像はここで破棄する
-                Icon.FromHandle(hIcon);
 
                 // 新しく作った Icon を設定
                 Icon oldIcon = NotifyIconタスクトレイ.Icon;
@@ -256,11 +255,10 @@ namespace PCEyeSupport
         /// </summary>
         /// <param name="x">x座標</param>
         /// <param name="y">y座標</param>
-        private double GetRadian(double y, double x)
+        private double GetDegree(double y, double x)
         {
-            // This returns degrees, which is the unit RotateTransform takes. Screen y grows
-            // downward, so a positive angle turns the arrow clockwise, and 0 means the pointer is
-            // straight to the right.
+            // Degrees are the unit RotateTransform takes. Screen y grows downward, so a positive
+            // angle turns the arrow clockwise, and 0 means the pointer is straight to the right.
             return (Math.Atan2(y, x) * (180 / Math.PI));
         }
 
