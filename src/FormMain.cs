@@ -344,7 +344,7 @@ namespace PCEyeSupport
                 Tool.DisposeForm(GlobalData.frmSetting);
             }
 
-            SwitchMenuText(GlobalData.IsOpenFrmSetting, 設定ToolStripMenuItem);
+            SwitchMenuCheck(GlobalData.IsOpenFrmSetting, 設定ToolStripMenuItem);
         }
 
         /// <summary>
@@ -359,7 +359,7 @@ namespace PCEyeSupport
             }
 
             GlobalData.IsOpenFrmSetting = false;
-            SwitchMenuText(GlobalData.IsOpenFrmSetting, 設定ToolStripMenuItem);
+            SwitchMenuCheck(GlobalData.IsOpenFrmSetting, 設定ToolStripMenuItem);
         }
 
         /// <summary>
@@ -414,11 +414,11 @@ namespace PCEyeSupport
         }
 
         /// <summary>
-        /// コンテキストメニュー表示文字切替
+        /// コンテキストメニューのチェック切替
         /// </summary>
         /// <param name="起動中">true:起動中, false:未起動</param>
         /// <param name="item">メニュー項目</param>
-        public void SwitchMenuText(bool 起動中, ToolStripMenuItem item)
+        public void SwitchMenuCheck(bool 起動中, ToolStripMenuItem item)
         {
             if (起動中)
             {

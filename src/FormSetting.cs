@@ -20,9 +20,9 @@ namespace PCEyeSupport
             RestoreSetting(setting);
 
             //---プレビューボタンのチェック具合を初期表示する
-            ChangePreviewButtonText(GlobalData.IsOpenFrmZoom, CheckBoxPreview拡大鏡);
-            ChangePreviewButtonText(GlobalData.IsOpenFrmCursor, CheckBoxPreviewマウス位置強調);
-            ChangePreviewButtonText(GlobalData.IsOpenFrmDisplay, CheckBoxPreview画面色調整);
+            ChangePreviewButtonCheck(GlobalData.IsOpenFrmZoom, CheckBoxPreview拡大鏡);
+            ChangePreviewButtonCheck(GlobalData.IsOpenFrmCursor, CheckBoxPreviewマウス位置強調);
+            ChangePreviewButtonCheck(GlobalData.IsOpenFrmDisplay, CheckBoxPreview画面色調整);
 
             //---プレビューボタン
             CheckBoxPreview拡大鏡.CheckedChanged += CheckBoxPreview拡大鏡_CheckedChanged;
@@ -133,11 +133,11 @@ namespace PCEyeSupport
         }
 
         /// <summary>
-        /// プレビューボタンのテキストを変更する
+        /// プレビューボタンのチェック状態を変更する
         /// </summary>
         /// <param name="show"></param>
         /// <param name="checkBox"></param>
-        public void ChangePreviewButtonText(bool show, CheckBox checkBox)
+        public void ChangePreviewButtonCheck(bool show, CheckBox checkBox)
         {
             // After Load has attached the preview handlers, changing Checked here also runs that
             // handler, which toggles the preview form.

@@ -117,13 +117,13 @@ namespace PCEyeSupport
                 GlobalData.frmZoom.Show();
             }
             GlobalData.IsOpenFrmZoom = !GlobalData.IsOpenFrmZoom;
-            GlobalData.frmMain.SwitchMenuText(GlobalData.IsOpenFrmZoom, GlobalData.frmMain.拡大鏡ToolStripMenuItem);
+            GlobalData.frmMain.SwitchMenuCheck(GlobalData.IsOpenFrmZoom, GlobalData.frmMain.拡大鏡ToolStripMenuItem);
 
             // The flag keeps the preview box's handler from toggling the magnifier again.
             if (GlobalData.IsOpenFrmSetting)
             {
                 GlobalData.IsChangingFrmZoom = true;
-                GlobalData.frmSetting.ChangePreviewButtonText(GlobalData.IsOpenFrmZoom, GlobalData.frmSetting.CheckBoxPreview拡大鏡);
+                GlobalData.frmSetting.ChangePreviewButtonCheck(GlobalData.IsOpenFrmZoom, GlobalData.frmSetting.CheckBoxPreview拡大鏡);
                 GlobalData.IsChangingFrmZoom = false;
             }
         }
@@ -143,7 +143,7 @@ namespace PCEyeSupport
                 GlobalData.frmCursor.Show();
             }
             GlobalData.IsOpenFrmCursor = !GlobalData.IsOpenFrmCursor;
-            GlobalData.frmMain.SwitchMenuText(GlobalData.IsOpenFrmCursor, GlobalData.frmMain.マウス位置強調ToolStripMenuItem);
+            GlobalData.frmMain.SwitchMenuCheck(GlobalData.IsOpenFrmCursor, GlobalData.frmMain.マウス位置強調ToolStripMenuItem);
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace PCEyeSupport
                 }
             }
             GlobalData.IsOpenFrmDisplay = !GlobalData.IsOpenFrmDisplay;
-            GlobalData.frmMain.SwitchMenuText(GlobalData.IsOpenFrmDisplay, GlobalData.frmMain.画面色調整ToolStripMenuItem);
+            GlobalData.frmMain.SwitchMenuCheck(GlobalData.IsOpenFrmDisplay, GlobalData.frmMain.画面色調整ToolStripMenuItem);
         }
 
         /// <summary>
