@@ -215,18 +215,14 @@ namespace PCEyeSupport
 
             GlobalData.frmZoom.ChangeSharp(CheckBoxSharp.Checked);
         }
-        #endregion
 
-        #region [拡大鏡タブ]
         private void CheckBoxZoomUseShortcutKey_CheckedChanged(object sender, System.EventArgs e)
         {
             // All four key controls follow the checkbox, so the modifiers and letter can only be
             // edited while the shortcut is turned on.
             CheckBoxZoomCtrl.Enabled = CheckBoxZoomShift.Enabled = CheckBoxZoomAlt.Enabled = ComboBoxZoomChar.Enabled = CheckBoxZoomUseShortcutKey.Checked;
         }
-        #endregion
 
-        #region [拡大鏡タブ]
         private void CheckBoxPreview拡大鏡_CheckedChanged(object sender, EventArgs e)
         {
             // Returns without toggling while GlobalData.IsChangingFrmZoom is set.
@@ -245,7 +241,7 @@ namespace PCEyeSupport
         }
         #endregion
 
-        #region［カーソル拡大タブ]
+        #region [カーソル拡大タブ]
         /// <summary>
         /// カーソル大きさ変更
         /// </summary>
@@ -290,16 +286,11 @@ namespace PCEyeSupport
             GlobalData.frmCursor.ChangeColor(PictureBoxマウス位置強調.BackColor);
         }
 
-        #endregion
-
-        #region [カーソル拡大タブ]
         private void CheckBoxMouseCursorUseShortcutKey_CheckedChanged(object sender, EventArgs e)
         {
             CheckBoxMouseCursorCtrl.Enabled = CheckBoxMouseCursorShift.Enabled = CheckBoxMouseCursorAlt.Enabled = ComboBoxMouseCursorChar.Enabled = CheckBoxMouseCursorUseShortcutKey.Checked;
         }
-        #endregion
 
-        #region [カーソル拡大タブ]
         private void CheckBoxPreviewマウス位置強調_CheckedChanged(object sender, EventArgs e)
         {
             //---カーソル拡大フォームを表示する
@@ -362,9 +353,7 @@ namespace PCEyeSupport
                 frm.ChangeOpacity(GetDisplayValue());
             }
         }
-        #endregion
 
-        #region [画面色調整タブ]
         private void CheckBoxDisplayUseShortcutKey_CheckedChanged(object sender, EventArgs e)
         {
             CheckBoxDisplayCtrl.Enabled = CheckBoxDisplayShift.Enabled = CheckBoxDisplayAlt.Enabled = ComboBoxDisplayChar.Enabled = CheckBoxDisplayUseShortcutKey.Checked;
